@@ -18,6 +18,25 @@ namespace AcFunDanmu.Im {
         public static partial class Types {
           public sealed partial class UserGroupListRequest : pb::IMessage<UserGroupListRequest>
           {
+            private pb::UnknownFieldSet _unknownFields;
+            private global::AcFunDanmu.Im.Basic.Types.SyncCookie syncCookie_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static pb::MessageParser<UserGroupListRequest> Parser { get { return _parser; } }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static pbr::MessageDescriptor Descriptor {
+              get { return global::AcFunDanmu.Im.Cloud.Types.Message.Descriptor.NestedTypes[49]; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            pbr::MessageDescriptor pb::IMessage.Descriptor {
+              get { return Descriptor; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UserGroupListRequest() {
+            }
+
             /// <summary>
             /// The copy also carries the unknown fields, so a cloned request writes the same fields
             /// as its source.

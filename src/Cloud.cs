@@ -6,13 +6,309 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace AcFunDanmu.Im {
+/// <summary>Holder for reflection information generated from Cloud.proto</summary>
+public static partial class CloudReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for Cloud.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+        get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CloudReflection() {
+        byte[] descriptorData = global::System.Convert.FromBase64String(
+            string.Concat(
+                "CgtDbG91ZC5wcm90bxICSW0aC0Jhc2ljLnByb3RvIpcVCgVDbG91ZBqNFQoH",
+                "TWVzc2FnZRoOCgxQbGFjZWhvbGRlcjAaDgoMUGxhY2Vob2xkZXIxGg4KDFBs",
+                "YWNlaG9sZGVyMhoOCgxQbGFjZWhvbGRlcjMaDgoMUGxhY2Vob2xkZXI0Gg4K",
+                "DFBsYWNlaG9sZGVyNRoOCgxQbGFjZWhvbGRlcjYaDgoMUGxhY2Vob2xkZXI3",
+                "Gg4KDFBsYWNlaG9sZGVyOBoOCgxQbGFjZWhvbGRlcjkaDwoNUGxhY2Vob2xk",
+                "ZXIxMBoPCg1QbGFjZWhvbGRlcjExGg8KDVBsYWNlaG9sZGVyMTIaDwoNUGxh",
+                "Y2Vob2xkZXIxMxoPCg1QbGFjZWhvbGRlcjE0Gg8KDVBsYWNlaG9sZGVyMTUa",
+                "DwoNUGxhY2Vob2xkZXIxNhoPCg1QbGFjZWhvbGRlcjE3Gg8KDVBsYWNlaG9s",
+                "ZGVyMTgaDwoNUGxhY2Vob2xkZXIxORoPCg1QbGFjZWhvbGRlcjIwGg8KDVBs",
+                "YWNlaG9sZGVyMjEamwEKE0dyb3VwSW52aWRlUmVzcG9uc2USSQoNaW52aXRl",
+                "X3N0YXR1cxgBIAEoDjIyLkltLkNsb3VkLk1lc3NhZ2UuR3JvdXBJbnZpZGVS",
+                "ZXNwb25zZS5JbnZpdGVTdGF0dXMiOQoMSW52aXRlU3RhdHVzEhIKDlVOS05P",
+                "V05fU1RBVFVTEAASCAoEU1VDQxABEgsKB1BFTkRJTkcQAhqMAQoQR3JvdXBK",
+                "b2luUmVxdWVzdBIPCgdncm91cElkGAEgASgJEh8KB2ludml0ZXIYAiABKAsy",
+                "Di5JbS5CYXNpYy5Vc2VyEhMKC2Rlc2NDb250ZW50GAMgASgJEjEKCGZpbmRU",
+                "eXBlGAQgASgOMh8uSW0uQ2xvdWQuTWVzc2FnZS5Hcm91cEZpbmRUeXBlGpEB",
+                "ChFHcm91cEpvaW5SZXNwb25zZRJDCgtqb2luX3N0YXR1cxgBIAEoDjIuLklt",
+                "LkNsb3VkLk1lc3NhZ2UuR3JvdXBKb2luUmVzcG9uc2UuSm9pblN0YXR1cyI3",
+                "CgpKb2luU3RhdHVzEhIKDlVOS05PV05fU1RBVFVTEAASCAoEU1VDQxABEgsK",
+                "B1BFTkRJTkcQAhreAQoaR3JvdXBKb2luUmVxdWVzdEFja1JlcXVlc3QSDQoF",
+                "cmVxSWQYASABKAMSDwoHZ3JvdXBJZBgCIAEoCRJXChBncm91cEpvaW5BY2tU",
+                "eXBlGAMgASgOMj0uSW0uQ2xvdWQuTWVzc2FnZS5Hcm91cEpvaW5SZXF1ZXN0",
+                "QWNrUmVxdWVzdC5Hcm91cEpvaW5BY2tUeXBlIkcKEEdyb3VwSm9pbkFja1R5",
+                "cGUSEAoMVU5LTk9XTl9UWVBFEAASCQoFQUdSRUUQARIKCgZSRUZVU0UQAhIK",
+                "CgZJR05PUkUQAxodChtHcm91cEpvaW5SZXF1ZXN0QWNrUmVzcG9uc2UaPQoa",
+                "R3JvdXBKb2luUmVxdWVzdEdldFJlcXVlc3QSDgoGcmVxU2VxGAEgASgDEg8K",
+                "B2dyb3VwSWQYAiABKAkaDwoNUGxhY2Vob2xkZXIyOBoPCg1QbGFjZWhvbGRl",
+                "cjI5Gg8KDVBsYWNlaG9sZGVyMzAaDwoNUGxhY2Vob2xkZXIzMRoPCg1QbGFj",
+                "ZWhvbGRlcjMyGg8KDVBsYWNlaG9sZGVyMzMaDwoNUGxhY2Vob2xkZXIzNBoP",
+                "Cg1QbGFjZWhvbGRlcjM1Gg8KDVBsYWNlaG9sZGVyMzYaDwoNUGxhY2Vob2xk",
+                "ZXIzNxoPCg1QbGFjZWhvbGRlcjM4Gg8KDVBsYWNlaG9sZGVyMzkaDwoNUGxh",
+                "Y2Vob2xkZXI0MBoPCg1QbGFjZWhvbGRlcjQxGg8KDVBsYWNlaG9sZGVyNDIa",
+                "DwoNUGxhY2Vob2xkZXI0MxoPCg1QbGFjZWhvbGRlcjQ0Gg8KDVBsYWNlaG9s",
+                "ZGVyNDUaDwoNUGxhY2Vob2xkZXI0NhoPCg1QbGFjZWhvbGRlcjQ3Gg8KDVBs",
+                "YWNlaG9sZGVyNDgaQAoUVXNlckdyb3VwTGlzdFJlcXVlc3QSKAoKc3luY0Nv",
+                "b2tpZRgCIAEoCzIULkltLkJhc2ljLlN5bmNDb29raWUaeQoVVXNlckdyb3Vw",
+                "TGlzdFJlc3BvbnNlEjYKDXVzZXJHcm91cEluZm8YASADKAsyHy5JbS5DbG91",
+                "ZC5NZXNzYWdlLlVzZXJHcm91cEluZm8SKAoKc3luY0Nvb2tpZRgCIAEoCzIU",
+                "LkltLkJhc2ljLlN5bmNDb29raWUaNgoPVXNlckdyb3VwUmVjb3JkEg8KB2dy",
+                "b3VwSWQYASABKAkSEgoKdXBkYXRlVGltZRgCIAEoAxomChNVc2VyR3JvdXBH",
+                "ZXRSZXF1ZXN0Eg8KB2dyb3VwSWQYASADKAkaTgoUVXNlckdyb3VwR2V0UmVz",
+                "cG9uc2USNgoNdXNlckdyb3VwSW5mbxgBIAMoCzIfLkltLkNsb3VkLk1lc3Nh",
+                "Z2UuVXNlckdyb3VwSW5mbxpzCg1Vc2VyR3JvdXBJbmZvEi4KCWdyb3VwSW5m",
+                "bxgBIAEoCzIbLkltLkNsb3VkLk1lc3NhZ2UuR3JvdXBJbmZvEjIKC2dyb3Vw",
+                "TWVtYmVyGAIgASgLMh0uSW0uQ2xvdWQuTWVzc2FnZS5Hcm91cE1lbWJlchrz",
+                "AwoLR3JvdXBNZW1iZXISHAoEdXNlchgBIAEoCzIOLkltLkJhc2ljLlVzZXIS",
+                "EAoIbmlja25hbWUYAiABKAkSFgoOYW50aURpc3R1cmJpbmcYAyABKAgSPwoG",
+                "c3RhdHVzGAQgASgOMi8uSW0uQ2xvdWQuTWVzc2FnZS5Hcm91cE1lbWJlci5H",
+                "cm91cE1lbWJlclN0YXR1cxIRCglpbnZpdGVySWQYBSABKAMSEAoIam9pblRp",
+                "bWUYBiABKAMSEgoKY3JlYXRlVGltZRgHIAEoAxISCgp1cGRhdGVUaW1lGAgg",
+                "ASgDEjsKBHJvbGUYCSABKA4yLS5JbS5DbG91ZC5NZXNzYWdlLkdyb3VwTWVt",
+                "YmVyLkdyb3VwTWVtYmVyUm9sZRIxCghmaW5kVHlwZRgKIAEoDjIfLkltLkNs",
+                "b3VkLk1lc3NhZ2UuR3JvdXBGaW5kVHlwZSI6Cg9Hcm91cE1lbWJlclJvbGUS",
+                "EAoMVU5LTk9XTl9ST0xFEAASCgoGQ09NTU9OEAESCQoFQURNSU4QAiJiChFH",
+                "cm91cE1lbWJlclN0YXR1cxIZChVVTktOT1dOX01FTUJFUl9TVEFUVVMQABIK",
+                "CgZOT1JNQUwQARILCgdRVUlUVEVEEAISCgoGS0lDS0VEEAMSDQoJRElTTUlT",
+                "U0VEEAQahgEKCUdyb3VwSW5mbxIzCgliYXNpY0luZm8YASABKAsyIC5JbS5D",
+                "bG91ZC5NZXNzYWdlLkdyb3VwQmFzaWNJbmZvEkQKFGdyb3VwTWVtYmVyQnJp",
+                "ZWZJbmZvGAIgASgLMiYuSW0uQ2xvdWQuTWVzc2FnZS5Hcm91cE1lbWJlckJy",
+                "aWVmSW5mbxoQCg5Hcm91cEJhc2ljSW5mbxoWChRHcm91cE1lbWJlckJyaWVm",
+                "SW5mbyImCg1Hcm91cEZpbmRUeXBlEhUKEVVOS05PV05fRklORF9UWVBFEABi",
+                "BnByb3RvMw=="));
+        descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+            new pbr::FileDescriptor[] { global::AcFunDanmu.Im.BasicReflection.Descriptor, },
+            new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+                new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud), global::AcFunDanmu.Im.Cloud.Parser, null, null, null, new pbr::GeneratedClrTypeInfo[] {
+                    new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message), global::AcFunDanmu.Im.Cloud.Types.Message.Parser, null, null, new[]{ typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType) }, new pbr::GeneratedClrTypeInfo[] {
+                        null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,  /* 0-21: messages this code does not hold */
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Parser, new[]{ "InviteStatus" }, null, new[]{ typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus) }, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequest), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequest.Parser, new[]{ "GroupId", "Inviter", "DescContent", "FindType" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinResponse), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinResponse.Parser, new[]{ "JoinStatus" }, null, new[]{ typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinResponse.Types.JoinStatus) }, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestAckRequest), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestAckRequest.Parser, new[]{ "ReqId", "GroupId", "GroupJoinAckType" }, null, new[]{ typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestAckRequest.Types.GroupJoinAckType) }, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestAckResponse), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestAckResponse.Parser, null, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestGetRequest), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupJoinRequestGetRequest.Parser, new[]{ "ReqSeq", "GroupId" }, null, null, null),
+                        null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,  /* 28-48: messages this code does not hold */
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupListRequest), global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupListRequest.Parser, new[]{ "SyncCookie" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupListResponse), global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupListResponse.Parser, new[]{ "UserGroupInfo", "SyncCookie" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupRecord), global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupRecord.Parser, new[]{ "GroupId", "UpdateTime" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupGetRequest), global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupGetRequest.Parser, new[]{ "GroupId" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupGetResponse), global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupGetResponse.Parser, new[]{ "UserGroupInfo" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupInfo), global::AcFunDanmu.Im.Cloud.Types.Message.Types.UserGroupInfo.Parser, new[]{ "GroupInfo", "GroupMember" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupMember), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupMember.Parser, new[]{ "User", "Nickname", "AntiDisturbing", "Status", "InviterId", "JoinTime", "CreateTime", "UpdateTime", "Role", "FindType" }, null, new[]{ typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupMember.Types.GroupMemberRole), typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupMember.Types.GroupMemberStatus) }, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInfo), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInfo.Parser, new[]{ "BasicInfo", "GroupMemberBriefInfo" }, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupBasicInfo), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupBasicInfo.Parser, null, null, null, null),
+                        new pbr::GeneratedClrTypeInfo(typeof(global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupMemberBriefInfo), global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupMemberBriefInfo.Parser, null, null, null, null)
+                    })
+                })
+            }));
+    }
+    #endregion
+
+}
+
 #region Messages
 public sealed partial class Cloud : pb::IMessage<Cloud>
 {
+    private static readonly pb::MessageParser<Cloud> _parser = new pb::MessageParser<Cloud>(() => new Cloud());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<Cloud> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+        get { return global::AcFunDanmu.Im.CloudReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public Cloud() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public Cloud(Cloud other) : this() {
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public Cloud Clone() {
+        return new Cloud(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+        return Equals(other as Cloud);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(Cloud other) {
+        if (ReferenceEquals(other, null)) {
+            return false;
+        }
+        if (ReferenceEquals(other, this)) {
+            return true;
+        }
+        return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+        int hash = 1;
+        if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+        }
+        return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+        if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+        int size = 0;
+        if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+        }
+        return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(Cloud other) {
+        if (other == null) {
+            return;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+                default:
+                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                    break;
+            }
+        }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
         public sealed partial class Message : pb::IMessage<Message>
         {
+            private static readonly pb::MessageParser<Message> _parser = new pb::MessageParser<Message>(() => new Message());
+            private pb::UnknownFieldSet _unknownFields;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static pb::MessageParser<Message> Parser { get { return _parser; } }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static pbr::MessageDescriptor Descriptor {
+                get { return global::AcFunDanmu.Im.Cloud.Descriptor.NestedTypes[0]; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            pbr::MessageDescriptor pb::IMessage.Descriptor {
+                get { return Descriptor; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Message() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Message(Message other) : this() {
+                _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Message Clone() {
+                return new Message(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override bool Equals(object other) {
+                return Equals(other as Message);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Equals(Message other) {
+                if (ReferenceEquals(other, null)) {
+                    return false;
+                }
+                if (ReferenceEquals(other, this)) {
+                    return true;
+                }
+                return Equals(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override int GetHashCode() {
+                int hash = 1;
+                if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                }
+                return hash;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override string ToString() {
+                return pb::JsonFormatter.ToDiagnosticString(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void WriteTo(pb::CodedOutputStream output) {
+                if (_unknownFields != null) {
+                    _unknownFields.WriteTo(output);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CalculateSize() {
+                int size = 0;
+                if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                }
+                return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void MergeFrom(Message other) {
+                if (other == null) {
+                    return;
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void MergeFrom(pb::CodedInputStream input) {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                    switch(tag) {
+                        default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                            break;
+                    }
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static partial class Types {
                 public sealed partial class GroupInvideResponse : pb::IMessage<GroupInvideResponse>
@@ -22,6 +318,127 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                     /// The factory yields an empty message, which Parser then fills from the input.
                     /// </summary>
                     private static readonly pb::MessageParser<Message.Types.GroupInvideResponse> _parser = new pb::MessageParser<Message.Types.GroupInvideResponse>(() => new Message.Types.GroupInvideResponse());
+                    private pb::UnknownFieldSet _unknownFields;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public static pb::MessageParser<Message.Types.GroupInvideResponse> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public static pbr::MessageDescriptor Descriptor {
+                        get { return global::AcFunDanmu.Im.Cloud.Types.Message.Descriptor.NestedTypes[22]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                        get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupInvideResponse() {
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupInvideResponse(GroupInvideResponse other) : this() {
+                        inviteStatus_ = other.inviteStatus_;
+                        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupInvideResponse Clone() {
+                        return new GroupInvideResponse(this);
+                    }
+
+                    /// <summary>Field number for the "invite_status" field.</summary>
+                    public const int InviteStatusFieldNumber = 1;
+                    private global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus inviteStatus_ = global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus.UnknownStatus;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus InviteStatus {
+                        get { return inviteStatus_; }
+                        set {
+                            inviteStatus_ = value;
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override bool Equals(object other) {
+                        return Equals(other as GroupInvideResponse);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public bool Equals(GroupInvideResponse other) {
+                        if (ReferenceEquals(other, null)) {
+                            return false;
+                        }
+                        if (ReferenceEquals(other, this)) {
+                            return true;
+                        }
+                        if (InviteStatus != other.InviteStatus) return false;
+                        return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override int GetHashCode() {
+                        int hash = 1;
+                        if (InviteStatus != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus.UnknownStatus) hash ^= InviteStatus.GetHashCode();
+                        if (_unknownFields != null) {
+                            hash ^= _unknownFields.GetHashCode();
+                        }
+                        return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override string ToString() {
+                        return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                        if (InviteStatus != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus.UnknownStatus) {
+                            output.WriteRawTag(8);
+                            output.WriteEnum((int) InviteStatus);
+                        }
+                        if (_unknownFields != null) {
+                            _unknownFields.WriteTo(output);
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public int CalculateSize() {
+                        int size = 0;
+                        if (InviteStatus != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus.UnknownStatus) {
+                            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) InviteStatus);
+                        }
+                        if (_unknownFields != null) {
+                            size += _unknownFields.CalculateSize();
+                        }
+                        return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(GroupInvideResponse other) {
+                        if (other == null) {
+                            return;
+                        }
+                        if (other.InviteStatus != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus.UnknownStatus) {
+                            InviteStatus = other.InviteStatus;
+                        }
+                        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                        uint tag;
+                        while ((tag = input.ReadTag()) != 0) {
+                            switch(tag) {
+                                default:
+                                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                                    break;
+                                case 8: {
+                                    InviteStatus = (global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupInvideResponse.Types.InviteStatus) input.ReadEnum();
+                                    break;
+                                }
+                            }
+                        }
+                    }
 
                     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     public static class Types {
@@ -132,7 +549,7 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                     }
 
                     public const int FindTypeFieldNumber = 4;
-                    private global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType findType_ = global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownType;
+                    private global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType findType_ = global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownFindType;
                     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     public global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType FindType {
                         get { return findType_; }
@@ -173,7 +590,7 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                         if (GroupId.Length != 0) hash ^= GroupId.GetHashCode();
                         if (inviter_ != null) hash ^= Inviter.GetHashCode();
                         if (DescContent.Length != 0) hash ^= DescContent.GetHashCode();
-                        if (FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownType) hash ^= FindType.GetHashCode();
+                        if (FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownFindType) hash ^= FindType.GetHashCode();
                         if (_unknownFields != null) {
                             hash ^= _unknownFields.GetHashCode();
                         }
@@ -209,7 +626,7 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                             output.WriteRawTag(26);
                             output.WriteString(DescContent);
                         }
-                        if (FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownType) {
+                        if (FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownFindType) {
                             // Tag 32 = (4 << 3) | 0, a varint. The enum is written as its int
                             // value, so a number outside the declared members is still sent
                             // unchanged.
@@ -240,7 +657,7 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                         if (DescContent.Length != 0) {
                             size += 1 + pb::CodedOutputStream.ComputeStringSize(DescContent);
                         }
-                        if (FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownType) {
+                        if (FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownFindType) {
                             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FindType);
                         }
                         if (_unknownFields != null) {
@@ -256,7 +673,7 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                             return;
                         }
                         // Only non-default values are copied, so merging can never clear a field
-                        // back to an empty string or UnknownType.
+                        // back to an empty string or UnknownFindType.
                         if (other.GroupId.Length != 0) {
                             GroupId = other.GroupId;
                         }
@@ -271,7 +688,7 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                         if (other.DescContent.Length != 0) {
                             DescContent = other.DescContent;
                         }
-                        if (other.FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownType) {
+                        if (other.FindType != global::AcFunDanmu.Im.Cloud.Types.Message.Types.GroupFindType.UnknownFindType) {
                             FindType = other.FindType;
                         }
                         // Unknown fields from both messages are combined, not replaced.
@@ -853,6 +1270,328 @@ public sealed partial class Cloud : pb::IMessage<Cloud>
                     /// The empty string is the default and means no group was given.
                     /// </summary>
                     private string groupId_ = "";
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public string GroupId {
+                        get { return groupId_; }
+                        set {
+                            groupId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override bool Equals(object other) {
+                        return Equals(other as GroupJoinRequestGetRequest);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public bool Equals(GroupJoinRequestGetRequest other) {
+                        if (ReferenceEquals(other, null)) {
+                            return false;
+                        }
+                        if (ReferenceEquals(other, this)) {
+                            return true;
+                        }
+                        if (ReqSeq != other.ReqSeq) return false;
+                        if (GroupId != other.GroupId) return false;
+                        return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override int GetHashCode() {
+                        int hash = 1;
+                        if (ReqSeq != 0L) hash ^= ReqSeq.GetHashCode();
+                        if (GroupId.Length != 0) hash ^= GroupId.GetHashCode();
+                        if (_unknownFields != null) {
+                            hash ^= _unknownFields.GetHashCode();
+                        }
+                        return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override string ToString() {
+                        return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                        if (ReqSeq != 0L) {
+                            output.WriteRawTag(8);
+                            output.WriteInt64(ReqSeq);
+                        }
+                        if (GroupId.Length != 0) {
+                            output.WriteRawTag(18);
+                            output.WriteString(GroupId);
+                        }
+                        if (_unknownFields != null) {
+                            _unknownFields.WriteTo(output);
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public int CalculateSize() {
+                        int size = 0;
+                        if (ReqSeq != 0L) {
+                            size += 1 + pb::CodedOutputStream.ComputeInt64Size(ReqSeq);
+                        }
+                        if (GroupId.Length != 0) {
+                            size += 1 + pb::CodedOutputStream.ComputeStringSize(GroupId);
+                        }
+                        if (_unknownFields != null) {
+                            size += _unknownFields.CalculateSize();
+                        }
+                        return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(GroupJoinRequestGetRequest other) {
+                        if (other == null) {
+                            return;
+                        }
+                        if (other.ReqSeq != 0L) {
+                            ReqSeq = other.ReqSeq;
+                        }
+                        if (other.GroupId.Length != 0) {
+                            GroupId = other.GroupId;
+                        }
+                        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                        uint tag;
+                        while ((tag = input.ReadTag()) != 0) {
+                            switch(tag) {
+                                default:
+                                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                                    break;
+                                case 8: {
+                                    ReqSeq = input.ReadInt64();
+                                    break;
+                                }
+                                case 18: {
+                                    GroupId = input.ReadString();
+                                    break;
+                                }
+                            }
+                        }
+                    }
+
+                    private static readonly pb::MessageParser<Message.Types.GroupJoinRequestGetRequest> _parser = new pb::MessageParser<Message.Types.GroupJoinRequestGetRequest>(() => new Message.Types.GroupJoinRequestGetRequest());
+                }
+
+                /// <summary>
+                /// The basic facts of a group (GroupInfo field 1). No field of it is read here:
+                /// what a peer sends is kept as unknown fields.
+                /// </summary>
+                public sealed class GroupBasicInfo : pb::IMessage<GroupBasicInfo>
+                {
+
+                    private static readonly pb::MessageParser<GroupBasicInfo> _parser = new pb::MessageParser<GroupBasicInfo>(() => new GroupBasicInfo());
+                    private pb::UnknownFieldSet _unknownFields;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public static pb::MessageParser<GroupBasicInfo> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public static pbr::MessageDescriptor Descriptor {
+                        get { return global::AcFunDanmu.Im.Cloud.Types.Message.Descriptor.NestedTypes[57]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                        get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupBasicInfo() {
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupBasicInfo(GroupBasicInfo other) : this() {
+                        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupBasicInfo Clone() {
+                        return new GroupBasicInfo(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override bool Equals(object other) {
+                        return Equals(other as GroupBasicInfo);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public bool Equals(GroupBasicInfo other) {
+                        if (ReferenceEquals(other, null)) {
+                            return false;
+                        }
+                        if (ReferenceEquals(other, this)) {
+                            return true;
+                        }
+                        return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override int GetHashCode() {
+                        int hash = 1;
+                        if (_unknownFields != null) {
+                            hash ^= _unknownFields.GetHashCode();
+                        }
+                        return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override string ToString() {
+                        return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                        if (_unknownFields != null) {
+                            _unknownFields.WriteTo(output);
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public int CalculateSize() {
+                        int size = 0;
+                        if (_unknownFields != null) {
+                            size += _unknownFields.CalculateSize();
+                        }
+                        return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(GroupBasicInfo other) {
+                        if (other == null) {
+                            return;
+                        }
+                        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                        uint tag;
+                        while ((tag = input.ReadTag()) != 0) {
+                            switch(tag) {
+                                default:
+                                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                                    break;
+                            }
+                        }
+                    }
+                }
+
+
+                /// <summary>
+                /// A brief of a group's members (GroupInfo field 2). No field of it is read here:
+                /// what a peer sends is kept as unknown fields.
+                /// </summary>
+                public sealed class GroupMemberBriefInfo : pb::IMessage<GroupMemberBriefInfo>
+                {
+
+                    private static readonly pb::MessageParser<GroupMemberBriefInfo> _parser = new pb::MessageParser<GroupMemberBriefInfo>(() => new GroupMemberBriefInfo());
+                    private pb::UnknownFieldSet _unknownFields;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public static pb::MessageParser<GroupMemberBriefInfo> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public static pbr::MessageDescriptor Descriptor {
+                        get { return global::AcFunDanmu.Im.Cloud.Types.Message.Descriptor.NestedTypes[58]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                        get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupMemberBriefInfo() {
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupMemberBriefInfo(GroupMemberBriefInfo other) : this() {
+                        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public GroupMemberBriefInfo Clone() {
+                        return new GroupMemberBriefInfo(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override bool Equals(object other) {
+                        return Equals(other as GroupMemberBriefInfo);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public bool Equals(GroupMemberBriefInfo other) {
+                        if (ReferenceEquals(other, null)) {
+                            return false;
+                        }
+                        if (ReferenceEquals(other, this)) {
+                            return true;
+                        }
+                        return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override int GetHashCode() {
+                        int hash = 1;
+                        if (_unknownFields != null) {
+                            hash ^= _unknownFields.GetHashCode();
+                        }
+                        return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public override string ToString() {
+                        return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                        if (_unknownFields != null) {
+                            _unknownFields.WriteTo(output);
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public int CalculateSize() {
+                        int size = 0;
+                        if (_unknownFields != null) {
+                            size += _unknownFields.CalculateSize();
+                        }
+                        return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(GroupMemberBriefInfo other) {
+                        if (other == null) {
+                            return;
+                        }
+                        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                        uint tag;
+                        while ((tag = input.ReadTag()) != 0) {
+                            switch(tag) {
+                                default:
+                                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                                    break;
+                            }
+                        }
+                    }
+                }
+
+                /// <summary>
+                /// How a group was found. Zero is the default and is never written to the wire.
+                /// </summary>
+                public enum GroupFindType {
+                    [pbr::OriginalName("UNKNOWN_FIND_TYPE")] UnknownFindType = 0,
                 }
             }
         }
