@@ -7,15 +7,16 @@ using static AcFunDanmu.Im.Cloud.Types.Message.Types;
 
 public class JobTests
 {
-    static T RoundTrip<T>(T message) where T : IMessage<T>, new()
+    // Parses with the message's own Parser, as a caller does.
+    static T RoundTrip<T>(MessageParser<T> parser, T message) where T : IMessage<T>
     {
-        return new MessageParser<T>(() => new T()).ParseFrom(message.ToByteArray());
+        return parser.ParseFrom(message.ToByteArray());
     }
 
     [Fact]
     public void JoinRequestAndItsAnswer()
     {
-        var request = RoundTrip(new GroupJoinRequest {
+        var request = RoundTrip(GroupJoinRequest.Parser, new GroupJoinRequest {
             GroupId = "g1", Inviter = new Basic.Types.User(), DescContent = "let me in", FindType = (GroupFindType) 3,
         });
         Assert.Equal("g1", request.GroupId);
@@ -23,7 +24,7 @@ public class JobTests
         Assert.Equal("let me in", request.DescContent);
         Assert.Equal((GroupFindType) 3, request.FindType);
 
-        var response = GroupJoinResponse.Parser.ParseFrom(new GroupJoinResponse { JoinStatus = GroupJoinResponse.Types.JoinStatus.Pending }.ToByteArray());
+        var response = RoundTrip(GroupJoinResponse.Parser, new GroupJoinResponse { JoinStatus = GroupJoinResponse.Types.JoinStatus.Pending });
         Assert.Equal(GroupJoinResponse.Types.JoinStatus.Pending, response.JoinStatus);
     }
 
@@ -32,15 +33,15 @@ public class JobTests
     {
         var sent = new GroupInvideResponse { InviteStatus = GroupInvideResponse.Types.InviteStatus.Succ };
         Assert.Equal(new byte[] { 8, 1 }, sent.ToByteArray());
-        Assert.Equal(GroupInvideResponse.Types.InviteStatus.Succ, GroupInvideResponse.Parser.ParseFrom(sent.ToByteArray()).InviteStatus);
+        Assert.Equal(GroupInvideResponse.Types.InviteStatus.Succ, RoundTrip(GroupInvideResponse.Parser, sent).InviteStatus);
     }
 
     [Fact]
     public void AnswerJoinRequest()
     {
-        var ack = GroupJoinRequestAckRequest.Parser.ParseFrom(new GroupJoinRequestAckRequest {
+        var ack = RoundTrip(GroupJoinRequestAckRequest.Parser, new GroupJoinRequestAckRequest {
             ReqId = 300, GroupId = "g2", GroupJoinAckType = GroupJoinRequestAckRequest.Types.GroupJoinAckType.Refuse,
-        }.ToByteArray());
+        });
         Assert.Equal(300, ack.ReqId);
         Assert.Equal("g2", ack.GroupId);
         Assert.Equal(GroupJoinRequestAckRequest.Types.GroupJoinAckType.Refuse, ack.GroupJoinAckType);
@@ -54,7 +55,7 @@ public class JobTests
     {
         var sent = new GroupJoinRequestGetRequest { ReqSeq = 9, GroupId = "g3" };
         Assert.Equal(new byte[] { 8, 9, 18, 2, (byte) 'g', (byte) '3' }, sent.ToByteArray());
-        var got = GroupJoinRequestGetRequest.Parser.ParseFrom(sent.ToByteArray());
+        var got = RoundTrip(GroupJoinRequestGetRequest.Parser, sent);
         Assert.Equal(9, got.ReqSeq);
         Assert.Equal("g3", got.GroupId);
         Assert.Equal(sent, got);
@@ -63,13 +64,13 @@ public class JobTests
     [Fact]
     public void ListUserGroups()
     {
-        var request = RoundTrip(new UserGroupListRequest { SyncCookie = new Basic.Types.SyncCookie() });
+        var request = RoundTrip(UserGroupListRequest.Parser, new UserGroupListRequest { SyncCookie = new Basic.Types.SyncCookie() });
         Assert.NotNull(request.SyncCookie);
 
         var sent = new UserGroupListResponse { SyncCookie = new Basic.Types.SyncCookie() };
         sent.UserGroupInfo.Add(new UserGroupInfo { GroupMember = new GroupMember { Nickname = "a" } });
         sent.UserGroupInfo.Add(new UserGroupInfo { GroupMember = new GroupMember { Nickname = "b" } });
-        var got = RoundTrip(sent);
+        var got = RoundTrip(UserGroupListResponse.Parser, sent);
         Assert.Equal(new[] { "a", "b" }, got.UserGroupInfo.Select(i => i.GroupMember.Nickname));
         Assert.NotNull(got.SyncCookie);
     }
@@ -77,7 +78,7 @@ public class JobTests
     [Fact]
     public void GroupUpdateRecord()
     {
-        var got = RoundTrip(new UserGroupRecord { GroupId = "g4", UpdateTime = 1600000000000 });
+        var got = RoundTrip(UserGroupRecord.Parser, new UserGroupRecord { GroupId = "g4", UpdateTime = 1600000000000 });
         Assert.Equal("g4", got.GroupId);
         Assert.Equal(1600000000000, got.UpdateTime);
     }
@@ -87,17 +88,17 @@ public class JobTests
     {
         var request = new UserGroupGetRequest();
         request.GroupId.Add(new[] { "a", "bc", "a" });
-        Assert.Equal(new[] { "a", "bc", "a" }, RoundTrip(request).GroupId);
+        Assert.Equal(new[] { "a", "bc", "a" }, RoundTrip(UserGroupGetRequest.Parser, request).GroupId);
 
         var response = new UserGroupGetResponse();
         response.UserGroupInfo.Add(new UserGroupInfo { GroupInfo = new GroupInfo() });
-        Assert.NotNull(RoundTrip(response).UserGroupInfo.Single().GroupInfo);
+        Assert.NotNull(RoundTrip(UserGroupGetResponse.Parser, response).UserGroupInfo.Single().GroupInfo);
     }
 
     [Fact]
     public void GroupWithMembership()
     {
-        var got = RoundTrip(new UserGroupInfo {
+        var got = RoundTrip(UserGroupInfo.Parser, new UserGroupInfo {
             GroupInfo = new GroupInfo { BasicInfo = new GroupBasicInfo(), GroupMemberBriefInfo = new GroupMemberBriefInfo() },
             GroupMember = new GroupMember {
                 User = new Basic.Types.User(), Nickname = "nick", AntiDisturbing = true,
