@@ -5,7 +5,7 @@ using Xunit;
 using AcFunDanmu.Im;
 using static AcFunDanmu.Im.Cloud.Types.Message.Types;
 
-public class JobTests
+public class MessageTests
 {
     // Parses with the message's own Parser, as a caller does.
     static T RoundTrip<T>(MessageParser<T> parser, T message) where T : IMessage<T>
